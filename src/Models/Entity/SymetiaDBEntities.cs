@@ -1,0 +1,20 @@
+using System.Data.Entity;
+using System.Data.Entity.Infrastructure;
+
+namespace IxbeDex.Models.Entity
+{
+    public class SymetiaDBEntities : DbContext
+    {
+        public SymetiaDBEntities()
+            : base("name=SymetiaDBEntities")
+        {
+        }
+    
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            throw new UnintentionalCodeFirstException();
+        }
+    
+        public virtual DbSet<Record> Records { get; set; }
+    }
+}
