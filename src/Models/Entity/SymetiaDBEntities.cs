@@ -12,7 +12,6 @@ namespace IxbeDex.Models.Entity
     
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
         }
     
         public virtual DbSet<Record> Records { get; set; }

@@ -1,0 +1,1 @@
+CREATE TABLE Records (Id INTEGER PRIMARY KEY, Name, Surname, PhoneNumber, Email, City, District);
