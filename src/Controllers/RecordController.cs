@@ -27,7 +27,7 @@ namespace IxbeDex.Controllers
             return View();
         }
 
-        [HttpPost]
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Add(Record p1)
         {
             if (!ModelState.IsValid)
@@ -39,9 +39,11 @@ namespace IxbeDex.Controllers
             return RedirectToAction("Index");
         }
 
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Delete(int id)
         {
             var values = db.Records.Find(id);
+            if (values == null) return HttpNotFound();
             db.Records.Remove(values);
             db.SaveChanges();
             return RedirectToAction("Index");
@@ -53,9 +55,11 @@ namespace IxbeDex.Controllers
             return View("Update", values);
         }
 
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Updated(Record p1)
         {
             var values = db.Records.Find(p1.Id);
+            if (values == null) return HttpNotFound();
             values.Name = p1.Name;
             values.Surname = p1.Surname;
             values.PhoneNumber = p1.PhoneNumber;
@@ -64,6 +68,12 @@ namespace IxbeDex.Controllers
             values.District = p1.District;
             db.SaveChanges();
             return RedirectToAction("Index");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            db.Dispose();
+            base.Dispose(disposing);
         }
     }
 }
